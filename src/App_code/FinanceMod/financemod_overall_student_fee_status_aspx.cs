@@ -2298,7 +2298,7 @@ public class financemod_overall_student_fee_status_aspx : global::Overall_studen
     [System.Diagnostics.DebuggerNonUserCode()]
     private void @__BuildControlTree(financemod_overall_student_fee_status_aspx @__ctrl) {
         @__ctrl.Title = "";
-        @__ctrl.MasterPageFile = "~/Financemod/FinanceSubSiteMaster.master";
+        @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
         @__ctrl.EnableEventValidation = false;
         @__ctrl.MaintainScrollPositionOnPostBack = true;
         this.InitializeCulture();
