@@ -63,6 +63,8 @@ window.actFilter = function (t, allowed) {
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
+            if (!NamingContainer.FindControl(TargetControlID).Visible)
+                return;
             ScriptManager.RegisterStartupScript(this, typeof(ExtenderControlBase), "library", Library, true);
             ScriptManager.RegisterStartupScript(this, GetType(), ClientID, StartupScript(), true);
         }
