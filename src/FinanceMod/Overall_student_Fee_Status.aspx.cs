@@ -434,8 +434,146 @@ public partial class Overall_student_Fee_Status : System.Web.UI.Page
         caption(cbbank, cblbank, txtbankname, "Bank", "--Select--");
     }
 
+    static bool parsedate(string text, out DateTime date)
+    {
+        return DateTime.TryParseExact(text, "dd/MM/yyyy", invariant, DateTimeStyles.None, out date);
+    }
+
+    static string amount(decimal value)
+    {
+        return value.ToString("0.##", invariant);
+    }
+
     protected void btnGo_Click(object sender, EventArgs e)
     {
+        string feetype = ddlfeetype.SelectedItem.Text;
+        bool paid = feetype != "Yet To Be Paid", balance = feetype != "Paid";
+        var items = accitems();
+        DateTime from = DateTime.Today, to = DateTime.Today;
+        string message = ticked(chklstbatch).Length == 0 ? "Please Select Batch"
+            : ticked(chklstbranch).Length == 0 ? "Please Select Branch"
+            : ddlacctype.SelectedIndex == 0 ? "Please Select A/c Type"
+            : items.Count == 0 ? "Please Select A/c Header"
+            : ddlfeetype.SelectedIndex == 0 ? "Please Select Fee Type"
+            : ticked(chklsfeesem).Length == 0 ? "Please Select Semester"
+            : ticked(chklsfyear).Length == 0 ? "Please Select Finance Year"
+            : paid && ticked(chklstpaymode).Length == 0 ? "Please Select Pay Mode"
+            : checkdicon.Checked && ticked(cblinclude).Length == 0 ? "Please Select Student Category"
+            : cbbankcheck.Checked && ticked(cblbank).Length == 0 ? "Please Select Bank"
+            : chkdate.Checked && !(parsedate(txtdate.Text, out from) & parsedate(txtto.Text, out to)) ? "Please Enter Valid Date"
+            : from > to ? "From Date Should Not Be Greater Than To Date"
+            : null;
+        if (message != null)
+        {
+            showreport(false, message);
+            return;
+        }
+
+        int studtype = ddlstudtype.SelectedIndex == 0 ? 0 : Convert.ToInt32(ddlstudtype.SelectedValue);
+        DataTable students = select("select s.app_no, s.roll_no, s.stud_name, s.batch_year, c.course_name || ' - ' || c.dept_name as degree"
+            + " from student s join course c on c.degree_code = s.degree_code"
+            + " where s.college_code = @p0 and s.batch_year = any(@p1) and s.degree_code = any(@p2) and (@p3 in (0, 7) or s.mode = @p3)"
+            + " and (s.admitted or @p4) and (@p3 <> 7 or not s.admitted) and (s.on_roll or @p5) and (not @p6 or s.category_id = any(@p7))"
+            + " order by c.course_name, c.dept_name, s.batch_year, s.roll_no",
+            college, ids(chklstbatch), ids(chklstbranch), studtype, cbbfadm.Checked || studtype == 7, chkfeeroll.Checked, checkdicon.Checked, ids(cblinclude));
+
+        // Per student and account item: the payments counted as paid, with the mode of the latest, and the allotment less every payment.
+        string acctype = ddlacctype.SelectedItem.Text;
+        string item = acctype == "Group Header" ? "h.group_header" : acctype == "Header" ? "h.header_id::text" : "l.ledger_id::text";
+        var amounts = select("with l as (select l.ledger_id, " + item + " as item from ledger l join header h on h.header_id = l.header_id"
+            + "   where h.college_code = @p0 and " + item + " = any(@p1)),"
+            + " p as (select p.*, l.item from payment p join l on l.ledger_id = p.ledger_id where p.app_no = any(@p2) and p.fee_code = any(@p3) and p.fin_year_id = any(@p4))"
+            + " select app_no, item, sum(paid) as paid, sum(balance) as balance,"
+            + "   (array_agg(pay_mode order by paid_date desc) filter (where pay_mode is not null))[1] as pay_mode from ("
+            + "   select app_no, item, amount as paid, 0 as balance, pay_mode, paid_date from p"
+            + "     where pay_mode = any(@p5) and (not @p6 or bank_id = any(@p7)) and (not @p8 or paid_date between @p9 and @p10)"
+            + "   union all select a.app_no, l.item, 0, a.amount, null, null from fee_allot a join l on l.ledger_id = a.ledger_id"
+            + "     where a.app_no = any(@p2) and a.fee_code = any(@p3) and a.fin_year_id = any(@p4)"
+            + "   union all select app_no, item, 0, -amount, null, null from p where not @p11 or paid_date <= @p10"
+            + " ) x group by app_no, item",
+            college, items.Select(i => i.Value).ToArray(), students.Rows.Cast<DataRow>().Select(st => (int)st["app_no"]).ToArray(), ids(chklsfeesem), ids(chklsfyear),
+            ids(chklstpaymode), cbbankcheck.Checked, ids(cblbank), chkdate.Checked, from, to, chkdate.Checked && chkyettobepaid.Checked)
+            .Rows.Cast<DataRow>().ToDictionary(a => a["app_no"] + "|" + a["item"]);
+
+        if (acctype == "Ledger" && cbledgacr.Checked)
+        {
+            var acronyms = select("select ledger_id::text as value, ledger_acr from ledger where ledger_id = any(@p0)", items.Select(i => Convert.ToInt32(i.Value)).ToArray())
+                .Rows.Cast<DataRow>().ToDictionary(l => (string)l["value"], l => (string)l["ledger_acr"]);
+            foreach (var ledger in items)
+                ledger.Text += " (" + acronyms[ledger.Value] + ")";
+        }
+
+        var columns = new List<string> { "S.No", "Roll No", "Student Name", "Batch", "Degree" };
+        foreach (var i in items)
+        {
+            if (paid)
+                columns.Add(i.Text + " Paid");
+            if (balance)
+                columns.Add(i.Text + " Balance");
+        }
+        if (paid)
+            columns.Add("Total Paid");
+        if (balance)
+            columns.Add("Total Balance");
+
+        var sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = columns.Count;
+        for (int c = 0; c < columns.Count; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = columns[c];
+        var modecolors = new[] { lblc2, lblc3, lblc5, lblc1, lblc4, lblcard };
+        var totals = new decimal[columns.Count];
+        foreach (DataRow st in students.Rows)
+        {
+            // The student's amount cells, each with its back colour, and the row totals.
+            var cells = new List<Tuple<decimal, Color>>();
+            decimal totalpaid = 0, totalbalance = 0;
+            foreach (var i in items)
+            {
+                DataRow a;
+                amounts.TryGetValue(st["app_no"] + "|" + i.Value, out a);
+                decimal p = a == null ? 0 : (decimal)a["paid"], b = a == null ? 0 : (decimal)a["balance"];
+                if (paid)
+                    cells.Add(Tuple.Create(p, p == 0 || a["pay_mode"] is DBNull ? Color.Empty : modecolors[(int)a["pay_mode"] - 1].BackColor));
+                if (balance)
+                    cells.Add(Tuple.Create(b, Color.Empty));
+                totalpaid += p;
+                totalbalance += b;
+            }
+            if (paid)
+                cells.Add(Tuple.Create(totalpaid, Color.Empty));
+            if (balance)
+                cells.Add(Tuple.Create(totalbalance, Color.Empty));
+            if (cells.All(c => c.Item1 == 0))
+                continue;
+
+            int row = sheet.RowCount++;
+            var texts = new object[] { row + 1, st["roll_no"], st["stud_name"], st["batch_year"], st["degree"] };
+            for (int c = 0; c < texts.Length; c++)
+                sheet.Cells[row, c].Text = Convert.ToString(texts[c]);
+            sheet.Cells[row, 0].HorizontalAlign = HorizontalAlign.Center;
+            for (int c = 0; c < cells.Count; c++)
+            {
+                sheet.Cells[row, c + 5].Text = amount(cells[c].Item1);
+                sheet.Cells[row, c + 5].BackColor = cells[c].Item2;
+                sheet.Cells[row, c + 5].HorizontalAlign = HorizontalAlign.Right;
+                totals[c + 5] += cells[c].Item1;
+            }
+        }
+        if (sheet.RowCount == 0)
+        {
+            showreport(false, "No Records Found");
+            return;
+        }
+
+        int total = sheet.RowCount++;
+        sheet.Cells[total, 0].Text = "Total";
+        for (int c = 5; c < columns.Count; c++)
+        {
+            sheet.Cells[total, c].Text = amount(totals[c]);
+            sheet.Cells[total, c].HorizontalAlign = HorizontalAlign.Right;
+        }
+        showreport(true, "");
     }
 
     protected void btnxl_Click(object sender, EventArgs e)

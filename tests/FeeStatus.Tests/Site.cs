@@ -171,6 +171,6 @@ public class Page
     public List<List<IElement>> Grid(string id = "FpSpread1") =>
         Element(id).QuerySelectorAll("tr").Select(r => r.Children.ToList()).ToList();
 
-    public List<List<string>> GridText(string id = "FpSpread1") =>
-        Grid(id).Select(r => r.Select(c => c.TextContent).ToList()).ToList();
+    public string[][] GridText(string id = "FpSpread1") =>
+        Grid(id).Select(r => r.Select(c => c.TextContent).ToArray()).ToArray();
 }
