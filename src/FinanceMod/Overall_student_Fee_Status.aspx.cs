@@ -578,9 +578,25 @@ public partial class Overall_student_Fee_Status : System.Web.UI.Page
 
     protected void btnxl_Click(object sender, EventArgs e)
     {
+        string reportname = txtexcelname.Text.Trim();
+        if (reportname == "")
+        {
+            errmsg.Text = "Please Enter Your Report Name";
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + reportname + ".xls");
+        FpSpread1.SaveExcel(Response.OutputStream);
+        Response.End();
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
+        var headings = new List<string> { ddl_collegename.SelectedItem.Text, "Course Wise Student's Fee List - " + ddlfeetype.SelectedItem.Text };
+        if (chkdate.Checked)
+            headings.Add("From " + txtdate.Text + " To " + txtto.Text);
+        Printcontrol.Visible = true;
+        Printcontrol.loadspreaddetails(FpSpread1, headings.ToArray());
     }
 }

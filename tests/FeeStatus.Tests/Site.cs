@@ -108,7 +108,7 @@ public class Page
         Doc = new HtmlParser().ParseDocument(System.Text.Encoding.UTF8.GetString(Body));
         foreach (var input in Doc.QuerySelectorAll<IHtmlInputElement>("input[name]"))
             if (!input.IsDisabled && (input.Type is "hidden" or "text" || input.Type == "checkbox" && input.IsChecked))
-                form.Add(new(input.Name, input.GetAttribute("value") ?? "on"));
+                form.Add(new(input.Name, input.Type == "checkbox" ? input.GetAttribute("value") ?? "on" : input.Value));
         foreach (var select in Doc.QuerySelectorAll<IHtmlSelectElement>("select[name]"))
             if (!select.IsDisabled)
                 form.Add(new(select.Name, select.Value));

@@ -22,9 +22,9 @@ namespace ASP {
         }
 
         protected override void Render(HtmlTextWriter writer) {
-            writer.Write("<div class=\"printarea\" style=\"text-align:center\">");
+            writer.Write("<div class=\"printarea\">");
             foreach (string heading in (string[])ViewState["headings"] ?? new string[0])
-                writer.Write("<h3>" + HttpUtility.HtmlEncode(heading) + "</h3>");
+                writer.Write("<h3 style=\"text-align:center\">" + HttpUtility.HtmlEncode(heading) + "</h3>");
             printgrid.RenderControl(writer);
             writer.Write("<input type=\"button\" class=\"noprint\" value=\"Print\" onclick=\"window.print()\" /></div>");
         }
