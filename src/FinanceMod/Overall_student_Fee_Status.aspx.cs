@@ -237,23 +237,19 @@ public partial class Overall_student_Fee_Status : System.Web.UI.Page
         else if (acctype == "Header")
             bindlist(chkaccheader, chklstaccheader, txtaccheader, acctype, "---Select---",
                 "select header_name as text, header_id as value from header where college_code = @p0 order by header_name", college);
-        else if (acctype == "Ledger")
-        {
-            var nodes = new Dictionary<string, TreeNode>();
-            foreach (DataRow dr in select("select h.header_id, h.header_name, l.ledger_id, l.ledger_name from header h join ledger l on l.header_id = h.header_id"
-                + " where h.college_code = @p0 order by h.header_name, h.header_id, l.ledger_name", college).Rows)
-            {
-                string header = Convert.ToString(dr["header_id"]);
-                if (!nodes.ContainsKey(header))
-                    treeview_spreadfields.Nodes.Add(nodes[header] = new TreeNode(Convert.ToString(dr["header_name"]), header) { Checked = true });
-                nodes[header].ChildNodes.Add(new TreeNode(Convert.ToString(dr["ledger_name"]), Convert.ToString(dr["ledger_id"])) { Checked = true });
-            }
-            chkaccheader.Checked = nodes.Count > 0;
-            headercaption();
-        }
         else
         {
-            chkaccheader.Checked = false;
+            var nodes = new Dictionary<string, TreeNode>();
+            if (acctype == "Ledger")
+                foreach (DataRow dr in select("select h.header_id, h.header_name, l.ledger_id, l.ledger_name from header h join ledger l on l.header_id = h.header_id"
+                    + " where h.college_code = @p0 order by h.header_name, h.header_id, l.ledger_name", college).Rows)
+                {
+                    string header = Convert.ToString(dr["header_id"]);
+                    if (!nodes.ContainsKey(header))
+                        treeview_spreadfields.Nodes.Add(nodes[header] = new TreeNode(Convert.ToString(dr["header_name"]), header) { Checked = true });
+                    nodes[header].ChildNodes.Add(new TreeNode(Convert.ToString(dr["ledger_name"]), Convert.ToString(dr["ledger_id"])) { Checked = true });
+                }
+            chkaccheader.Checked = nodes.Count > 0;
             headercaption();
         }
     }
