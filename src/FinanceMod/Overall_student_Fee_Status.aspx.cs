@@ -582,7 +582,7 @@ public partial class Overall_student_Fee_Status : System.Web.UI.Page
         }
         Response.Clear();
         Response.ContentType = "application/vnd.ms-excel";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + reportname + ".xls");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportname + ".xls\"");
         FpSpread1.SaveExcel(Response.OutputStream);
         Response.End();
     }

@@ -12,12 +12,13 @@ public class ExportPrintTests
     [Fact]
     public void ExportDownloadsTheGridAsAnExcelWorkbookNamedByReportName()
     {
+        // The Report Name box lets ';' through.
         Site.Seed(1301, string.Format(Payments, 1301));
         var report = ReportTests.Go(1301, "Header", "Paid");
-        var file = report.Set("txtexcelname", "Fees2026").Click("btnxl");
+        var file = report.Set("txtexcelname", "Fees;2026").Click("btnxl");
 
         Assert.Equal("application/vnd.ms-excel", file.Response.Content.Headers.ContentType.MediaType);
-        Assert.Equal("attachment; filename=Fees2026.xls", string.Join("", file.Response.Content.Headers.GetValues("Content-Disposition")));
+        Assert.Equal("attachment; filename=\"Fees;2026.xls\"", string.Join("", file.Response.Content.Headers.GetValues("Content-Disposition")));
         XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
         var rows = XDocument.Parse(System.Text.Encoding.UTF8.GetString(file.Body)).Descendants(ss + "Row")
             .Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToArray()).ToArray();
