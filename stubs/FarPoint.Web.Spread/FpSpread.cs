@@ -181,7 +181,8 @@ namespace FarPoint.Web.Spread
                 {
                     string text = r < 0 ? sheet.ColumnHeader.Cells[0, c].Text : sheet.Cells[r, c].Text;
                     double number;
-                    bool isNumber = r >= 0 && double.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number);
+                    bool isNumber = r >= 0 && double.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number)
+                        && number.ToString(System.Globalization.CultureInfo.InvariantCulture) == text;
                     xml.Append("<Cell><Data ss:Type=\"" + (isNumber ? "Number" : "String") + "\">" + SecurityElement.Escape(text) + "</Data></Cell>");
                 }
                 xml.Append("</Row>\n");

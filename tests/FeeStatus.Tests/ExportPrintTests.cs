@@ -12,18 +12,20 @@ public class ExportPrintTests
     [Fact]
     public void ExportDownloadsTheGridAsAnExcelWorkbookNamedByReportName()
     {
-        // The Report Name box lets ';' through.
-        Site.Seed(1301, string.Format(Payments, 1301));
+        // The Report Name box lets ';' through; a roll number may start with a zero.
+        Site.Seed(1301, string.Format(Payments, 1301) + "update student set roll_no = '007' where app_no = 130101;");
         var report = ReportTests.Go(1301, "Header", "Paid");
         var file = report.Set("txtexcelname", "Fees;2026").Click("btnxl");
 
         Assert.Equal("application/vnd.ms-excel", file.Response.Content.Headers.ContentType.MediaType);
         Assert.Equal("attachment; filename=\"Fees;2026.xls\"", string.Join("", file.Response.Content.Headers.GetValues("Content-Disposition")));
         XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
-        var rows = XDocument.Parse(System.Text.Encoding.UTF8.GetString(file.Body)).Descendants(ss + "Row")
-            .Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToArray()).ToArray();
+        var book = XDocument.Parse(System.Text.Encoding.UTF8.GetString(file.Body)).Descendants(ss + "Row").ToArray();
+        var rows = book.Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToArray()).ToArray();
         Assert.Equal(report.GridText()[0], rows[0]);
         Assert.Equal(new[] { "Total", "", "", "", "", "250", "400", "650" }, rows[^1]);
+        var types = book[1].Descendants(ss + "Data").Select(d => (string)d.Attribute(ss + "Type")).ToArray();
+        Assert.Equal(("007", "String", "Number"), (rows[1][1], types[1], types[^1]));
     }
 
     [Fact]
