@@ -35,7 +35,8 @@ public sealed class Site : IDisposable
 
     static bool Answers()
     {
-        try { using var http = new HttpClient { Timeout = TimeSpan.FromSeconds(60) }; http.GetAsync(Url).Wait(); return true; }
+        // nginx answers 502 Bad Gateway until Mono's FastCGI server listens.
+        try { using var http = new HttpClient { Timeout = TimeSpan.FromSeconds(60) }; return http.GetAsync(Url).Result.StatusCode != HttpStatusCode.BadGateway; }
         catch (AggregateException) { return false; }
     }
 
