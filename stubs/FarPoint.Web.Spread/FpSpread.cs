@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security;
@@ -181,8 +182,8 @@ namespace FarPoint.Web.Spread
                 {
                     string text = r < 0 ? sheet.ColumnHeader.Cells[0, c].Text : sheet.Cells[r, c].Text;
                     double number;
-                    bool isNumber = r >= 0 && double.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number)
-                        && number.ToString(System.Globalization.CultureInfo.InvariantCulture) == text;
+                    bool isNumber = r >= 0 && double.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number)
+                        && number.ToString(CultureInfo.InvariantCulture) == text;
                     xml.Append("<Cell><Data ss:Type=\"" + (isNumber ? "Number" : "String") + "\">" + SecurityElement.Escape(text) + "</Data></Cell>");
                 }
                 xml.Append("</Row>\n");
