@@ -15,40 +15,40 @@ namespace AjaxControlToolkit
     public abstract class ExtenderControlBase : Control
     {
         const string Library = @"
-window.actPopup = function (t, p) {
-  var show = function (x, y) {
-    var r = x.getBoundingClientRect();
-    y.style.left = (r.left + window.scrollX) + 'px'; y.style.top = (r.bottom + window.scrollY) + 'px';
-    y.style.display = 'block'; window.actOpen = p;
+window.actPopup = function (targetId, popupId) {
+  var show = function (target, popup) {
+    var r = target.getBoundingClientRect();
+    popup.style.left = (r.left + window.scrollX) + 'px'; popup.style.top = (r.bottom + window.scrollY) + 'px';
+    popup.style.display = 'block'; window.actOpen = popupId;
   };
-  var x = document.getElementById(t), y = document.getElementById(p);
-  y.style.position = 'absolute'; y.style.zIndex = 100;
-  if (window.actOpen == p) show(x, y); else y.style.display = 'none';
+  var target = document.getElementById(targetId), popup = document.getElementById(popupId);
+  popup.style.position = 'absolute'; popup.style.zIndex = 100;
+  if (window.actOpen == popupId) show(target, popup); else popup.style.display = 'none';
   window.actPopups = window.actPopups || {};
-  if (window.actPopups[p]) return;
-  window.actPopups[p] = true;
+  if (window.actPopups[popupId]) return;
+  window.actPopups[popupId] = true;
   document.addEventListener('click', function (e) {
-    var x = document.getElementById(t), y = document.getElementById(p);
-    if (x.contains(e.target)) show(x, y);
-    else if (!y.contains(e.target)) { y.style.display = 'none'; if (window.actOpen == p) window.actOpen = null; }
+    var target = document.getElementById(targetId), popup = document.getElementById(popupId);
+    if (target.contains(e.target)) show(target, popup);
+    else if (!popup.contains(e.target)) { popup.style.display = 'none'; if (window.actOpen == popupId) window.actOpen = null; }
   });
 };
-window.actCalendar = function (t, format) {
-  var x = document.getElementById(t);
-  if (x.actDone) return; x.actDone = true;
-  var d = document.createElement('input');
-  d.type = 'date'; d.style.cssText = 'position:absolute;opacity:0;width:0;height:0;border:0;padding:0';
-  x.parentNode.insertBefore(d, x.nextSibling);
-  x.addEventListener('click', function () { try { d.showPicker(); } catch (e) { d.focus(); } });
-  d.addEventListener('change', function () {
-    var v = d.value.split('-');
-    if (v.length == 3) x.value = format.replace('yyyy', v[0]).replace('MM', v[1]).replace('dd', v[2]);
+window.actCalendar = function (targetId, format) {
+  var target = document.getElementById(targetId);
+  if (target.actDone) return; target.actDone = true;
+  var picker = document.createElement('input');
+  picker.type = 'date'; picker.style.cssText = 'position:absolute;opacity:0;width:0;height:0;border:0;padding:0';
+  target.parentNode.insertBefore(picker, target.nextSibling);
+  target.addEventListener('click', function () { try { picker.showPicker(); } catch (e) { picker.focus(); } });
+  picker.addEventListener('change', function () {
+    var ymd = picker.value.split('-');
+    if (ymd.length == 3) target.value = format.replace('yyyy', ymd[0]).replace('MM', ymd[1]).replace('dd', ymd[2]);
   });
 };
-window.actFilter = function (t, allowed) {
-  var x = document.getElementById(t);
-  if (x.actDone) return; x.actDone = true;
-  x.addEventListener('keypress', function (e) { if (e.key.length == 1 && allowed.indexOf(e.key) < 0) e.preventDefault(); });
+window.actFilter = function (targetId, allowed) {
+  var target = document.getElementById(targetId);
+  if (target.actDone) return; target.actDone = true;
+  target.addEventListener('keypress', function (e) { if (e.key.length == 1 && allowed.indexOf(e.key) < 0) e.preventDefault(); });
 };";
 
         public string TargetControlID { get; set; }
