@@ -562,12 +562,12 @@ public partial class Overall_student_Fee_Status : System.Web.UI.Page
             return;
         }
 
-        int total = sheet.RowCount++;
-        sheet.Cells[total, 0].Text = "Total";
+        int totalrow = sheet.RowCount++;
+        sheet.Cells[totalrow, 0].Text = "Total";
         for (int c = 5; c < columns.Count; c++)
         {
-            sheet.Cells[total, c].Text = amount(totals[c]);
-            sheet.Cells[total, c].HorizontalAlign = HorizontalAlign.Right;
+            sheet.Cells[totalrow, c].Text = amount(totals[c]);
+            sheet.Cells[totalrow, c].HorizontalAlign = HorizontalAlign.Right;
         }
         showreport(true, "");
     }
